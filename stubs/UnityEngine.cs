@@ -1,0 +1,94 @@
+// Stand-in for the Unity engine, which does not run here: only the members that src/ and the
+// start call. It prints one line for each thing the engine would do.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public enum KeyCode { None, Home, Escape, Menu }
+
+	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+
+	public class MonoBehaviour
+	{
+		public GameObject gameObject;
+	}
+
+	public class GameObject
+	{
+		List<MonoBehaviour> components = new List<MonoBehaviour>();
+
+		public virtual void AddComponent(Type type){
+			var component = (MonoBehaviour)Activator.CreateInstance(type);
+			component.gameObject = this;
+			components.Add(component);
+		}
+
+		// Calls the parameterless method of that name on every component.
+		public virtual void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver){
+			bool received = false;
+			foreach (var component in components) {
+				var method = component.GetType().GetMethod(methodName, Type.EmptyTypes);
+				if (method != null) {
+					method.Invoke(component, null);
+					received = true;
+				}
+			}
+			if (!received && options == SendMessageOptions.RequireReceiver) {
+				Debug.Log("SendMessage " + methodName + " has no receiver!");
+			}
+		}
+	}
+
+	public static class Input
+	{
+		// The key the player holds down in this frame.
+		public static KeyCode heldKey;
+
+		public static bool GetKey(KeyCode key){
+			return key == heldKey;
+		}
+	}
+
+	public struct Rect
+	{
+		public Rect(float x, float y, float width, float height){
+		}
+	}
+
+	public static class GUI
+	{
+		// The label of the button the player clicks in this frame.
+		public static string clickedLabel;
+
+		public static bool Button(Rect position, string text){
+			return text == clickedLabel;
+		}
+	}
+
+	public static class Debug
+	{
+		public static void Log(object message){
+			Console.WriteLine(message);
+		}
+	}
+
+	public static class Application
+	{
+		// Set once Quit is called, so that the start stops.
+		public static bool quitting;
+
+		public static void Quit(){
+			quitting = true;
+			Console.WriteLine("Quit");
+		}
+
+		public static void LoadLevel(int index){
+			Console.WriteLine("LoadLevel " + index);
+		}
+
+		public static void OpenURL(string url){
+			Console.WriteLine("OpenURL " + url);
+		}
+	}
+}
