@@ -22,10 +22,12 @@ public class ButtonMenuSelection : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Unity calls this on both pause and resume, so the app quits either way.
+	/// Unity calls this on both pause and resume; the app quits on pause only.
 	/// </summary>
-	public virtual void OnApplicationPause(){
-		Application.Quit();
+	public virtual void OnApplicationPause(bool pauseStatus){
+		if (pauseStatus) {
+			Application.Quit();
+		}
 	}
 	
 	/// <summary>

@@ -14,14 +14,16 @@ public class Hardkeys : MonoBehaviour
 			Application.Quit();
 		}
 		// Unlike the other scripts, the Menu key here returns to the menu scene instead of
-		// quitting.
-		if (Input.GetKey(KeyCode.Menu)) {
+		// quitting, once each time it is pressed.
+		if (Input.GetKeyDown(KeyCode.Menu)) {
 			Application.LoadLevel(1);
 		}
 	}
 	
-	public virtual void OnApplicationPause(){
-		Application.Quit();
+	public virtual void OnApplicationPause(bool pauseStatus){
+		if (pauseStatus) {
+			Application.Quit();
+		}
 	}
 	
 }

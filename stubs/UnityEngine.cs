@@ -24,13 +24,17 @@ namespace UnityEngine
 			components.Add(component);
 		}
 
-		// Calls the parameterless method of that name on every component.
 		public virtual void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver){
+			SendMessage(methodName, null, options);
+		}
+
+		// Calls the method of that name on every component, with the value if it takes one.
+		public virtual void SendMessage(string methodName, object value, SendMessageOptions options){
 			bool received = false;
 			foreach (var component in components) {
-				var method = component.GetType().GetMethod(methodName, Type.EmptyTypes);
+				var method = component.GetType().GetMethod(methodName);
 				if (method != null) {
-					method.Invoke(component, null);
+					method.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
 					received = true;
 				}
 			}
@@ -44,9 +48,15 @@ namespace UnityEngine
 	{
 		// The key the player holds down in this frame.
 		public static KeyCode heldKey;
+		// The key held in the frame before.
+		public static KeyCode heldBefore;
 
 		public static bool GetKey(KeyCode key){
 			return key == heldKey;
+		}
+
+		public static bool GetKeyDown(KeyCode key){
+			return key == heldKey && key != heldBefore;
 		}
 	}
 

@@ -11,6 +11,7 @@ public class JobTests
 	// Starts the program with these scripts and frames, and returns what it printed.
 	static string Run(string frames, params string[] scripts){
 		Application.quitting = false;
+		Input.heldKey = KeyCode.None;
 		var output = new StringWriter();
 		Console.SetOut(output);
 		Console.SetIn(new StringReader(frames));
@@ -39,6 +40,9 @@ public class JobTests
 		Assert.Equal("Quit", Run("pause", "ButtonMenuSelection"));
 		Assert.Equal("Quit", Run("pause", "Hardkeys"));
 		Assert.Equal("", Run("pause", "loadwebpage"));
+		// Unity sends the hook with false when the object starts and when the app resumes.
+		Assert.Equal("", Run("", "ButtonMenuSelection"));
+		Assert.Equal("", Run("", "Hardkeys"));
 	}
 
 	[Fact]
